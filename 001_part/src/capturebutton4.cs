@@ -1,0 +1,26 @@
+using UnityEngine;
+
+[System.Serializable]
+public class capturebutton4 : MonoBehaviour
+{
+	public void Start () {
+
+	}
+
+	public void Update () {
+	}
+	
+	/// <summary>
+	/// OnGUI runs several times per frame, so Score1 is read and logged repeatedly.
+	/// </summary>
+	public void OnGUI(){
+		int test2;
+		test2 = PlayerPrefs.GetInt ("Score1");
+		Debug.Log (test2);
+		if (PlayerPrefs.HasKey("Score1")) {
+					GUI.Label (new Rect (240,250,160,40), PlayerPrefs.GetString ("PlayerName")+" : " + PlayerPrefs.GetInt ("Score1"));
+				} else {
+					GUI.Label (new Rect (240,250,160,40), "No Scores Yet!");
+				}
+			}
+}

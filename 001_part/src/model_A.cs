@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public class model_A : MonoBehaviour
+{
+	public void Start () {
+	}
+
+	public void Update () {
+	}
+	
+	/// <summary>
+	/// Scene "model_A" must be listed in build settings to load.
+	/// </summary>
+	public void OnMouseDown(){
+		
+		Application.LoadLevel ("model_A");
+	}
+	
+}

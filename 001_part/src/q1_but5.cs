@@ -1,0 +1,107 @@
+using System;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public class q1_but5 : UnityEngine.MonoBehaviour
+{
+	/// <summary>
+	/// Starts true so the first click selects the option.
+	/// </summary>
+	public q1_but5()
+	{
+		toggleBool = true;
+	}
+
+	private int gotval;
+
+	private bool toggleBool;
+
+	private bool toggleBoolNew;
+
+	private int butvalue;
+
+	private int butvalue_new;
+
+	private int gotvalue;
+
+	public UnityEngine.Texture2D normalTex;
+
+	public UnityEngine.Texture2D hoverTex;
+
+	/// <summary>
+	/// Restores the look from the saved E_Score so a selected option shows as highlighted on
+	/// return.
+	/// </summary>
+	public virtual void Start()
+	{
+		gotval = UnityEngine.PlayerPrefs.GetInt("E_Score");
+
+		if (gotval == 1)
+		{
+			guiTexture.texture = hoverTex;
+		}
+		else
+		{
+			guiTexture.texture = normalTex;
+		}
+	}
+	
+	public virtual void Update()
+	{
+	}
+
+	/// <summary>
+	/// Each click flips the selection: selecting stores 1 under E_Score, deselecting stores 0. The
+	/// flag starts true even when a saved 1 was restored, so the next click re-selects.
+	/// </summary>
+	public virtual void OnMouseDown()
+	{
+		if (toggleBool == true)
+		{
+			guiTexture.texture = hoverTex;
+			toggleBoolNew = false;
+			toggleBool = toggleBoolNew;
+			butvalue++;
+		}
+		else
+		{
+			toggleBoolNew = true;
+			toggleBool = toggleBoolNew;
+			// butvalue is floored at 0 and only logged; it never feeds the saved score.
+			if (butvalue == 0)
+			    butvalue = 0;
+			else
+			    butvalue--;
+			guiTexture.texture = normalTex;
+		}
+
+		butvalue_new = butvalue;
+
+		UnityEngine.Debug.Log(
+			RuntimeServices.op_Addition("BUTTON VALUE = ",
+			butvalue_new));
+
+		UnityEngine.Debug.Log(
+			RuntimeServices.op_Addition("TOGGLE = ",
+			toggleBoolNew));
+
+		if (!toggleBoolNew)
+		{
+			gotvalue = 1;
+			UnityEngine.PlayerPrefs.SetInt("E_Score", gotvalue);
+		}
+		else
+		{
+			gotvalue = 0;
+			UnityEngine.PlayerPrefs.SetInt("E_Score", gotvalue);
+		}
+		UnityEngine.Debug.Log(
+			RuntimeServices.op_Addition("E VALUE = ",
+			gotvalue));
+		UnityEngine.PlayerPrefs.Save();
+	}
+	
+	public virtual void Main()
+	{
+	}
+}

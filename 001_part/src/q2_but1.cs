@@ -1,0 +1,108 @@
+using System;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public class q2_but1 : UnityEngine.MonoBehaviour
+{
+	/// <summary>
+	/// Starts true so the first click selects the option.
+	/// </summary>
+	public q2_but1()
+	{
+		toggleBool = true;
+	}
+
+	private int gotval;
+
+	private bool toggleBool;
+
+	private bool toggleBoolNew;
+
+	private int butvalue;
+
+	private int butvalue_new;
+
+	private int gotvalue;
+
+	public UnityEngine.Texture2D normalTex;
+
+	public UnityEngine.Texture2D hoverTex;
+
+	/// <summary>
+	/// Reads R2_Score, the question-two key, not R_Score, so this page's highlight is independent
+	/// of question one.
+	/// </summary>
+	public virtual void Start()
+	{
+		gotval = UnityEngine.PlayerPrefs.GetInt("R2_Score");
+
+		if (gotval == 1)
+		{
+			guiTexture.texture = hoverTex;
+		}
+		else
+		{
+			guiTexture.texture = normalTex;
+		}
+	}
+	
+	public virtual void Update()
+	{
+	}
+
+	/// <summary>
+	/// Each click flips the selection: selecting stores 1 under R2_Score, deselecting stores 0. The
+	/// flag starts true even when a saved 1 was restored, so the next click re-selects.
+	/// </summary>
+	public virtual void OnMouseDown()
+	{
+		if (toggleBool == true)
+		{
+			guiTexture.texture = hoverTex;
+			toggleBoolNew = false;
+			toggleBool = toggleBoolNew;
+			butvalue++;
+		}
+		else
+		{
+			toggleBoolNew = true;
+			toggleBool = toggleBoolNew;
+			// butvalue is floored at 0 and only logged; it never feeds the saved score.
+			if (butvalue == 0)
+			    butvalue = 0;
+			else
+			    butvalue--;
+			guiTexture.texture = normalTex;
+		}
+
+		butvalue_new = butvalue;
+
+		UnityEngine.Debug.Log(
+			RuntimeServices.op_Addition("BUTTON VALUE = ",
+			butvalue_new));
+
+		UnityEngine.Debug.Log(
+			RuntimeServices.op_Addition("TOGGLE = ",
+			toggleBoolNew));
+
+
+		if (!toggleBoolNew)
+		{
+			gotvalue = 1;
+			UnityEngine.PlayerPrefs.SetInt("R2_Score", gotvalue);
+		}
+		else
+		{
+			gotvalue = 0;
+			UnityEngine.PlayerPrefs.SetInt("R2_Score", gotvalue);
+		}
+		UnityEngine.Debug.Log(
+			RuntimeServices.op_Addition("R2 VALUE FROM scene2= ",
+			gotvalue));
+		UnityEngine.PlayerPrefs.Save();
+	}
+	
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,75 @@
+using UnityEngine;
+
+/// <summary>
+/// Toggle button for one answer of question 5; key "C5_Score" holds 1 when selected, 0 when not.
+/// </summary>
+public class q5_but6 : MonoBehaviour {
+
+	private int gotval;
+	
+	private bool toggleBool = true;
+	private bool toggleBoolNew;
+
+	private int butvalue;
+	private int butvalue_new;
+	private int gotvalue;
+
+	public Texture2D normalTex;
+	public Texture2D hoverTex;
+
+	public virtual void  Start (){
+
+
+		// GetInt returns 0 for a missing key, so an unanswered question starts unselected.
+		gotval = PlayerPrefs.GetInt("C5_Score");
+
+		if(gotval == 1)
+			guiTexture.texture = hoverTex;
+		else
+			guiTexture.texture = normalTex;
+
+	}
+
+	public virtual void  Update (){}
+
+	public virtual void  OnMouseDown (){
+		// toggleBool starts true on every scene load regardless of the saved score, so the first
+		// click always selects.
+		if (toggleBool == true) {
+			
+			guiTexture.texture = hoverTex;
+			toggleBoolNew = false;
+			toggleBool = toggleBoolNew;
+			butvalue++;
+		} else
+		{
+			
+			toggleBoolNew = true;
+			toggleBool = toggleBoolNew;
+			if(butvalue == 0)
+				butvalue = 0;
+			else
+				butvalue--;
+			guiTexture.texture = normalTex;
+		}
+
+
+		butvalue_new = butvalue;
+		Debug.Log ("BUTTON VALUE = " + butvalue_new);
+		Debug.Log ("TOGGLE = " + toggleBoolNew);
+		// toggleBoolNew false means selected, so the stored score is the inverse of the flag.
+		if (toggleBoolNew == false)
+		{
+			gotvalue = 1;
+			PlayerPrefs.SetInt("C5_Score", gotvalue);
+		}
+		else
+		{
+			gotvalue = 0;
+			PlayerPrefs.SetInt("C5_Score", gotvalue);
+		}
+		Debug.Log ("C5 VALUE = " + gotvalue);
+
+		PlayerPrefs.Save();
+	}
+}
