@@ -44,7 +44,7 @@ public class additionalbutton : MonoBehaviour
 		if (GUILayout.Button("Automatic Layout - Level 0"))
 		{
 			PlayerPrefs.SetInt("Score1", 4);
-			PlayerPrefs.GetString("PlayerName", "Zombinator");
+			PlayerPrefs.SetString("PlayerName", "Zombinator");
 			PlayerPrefs.Save();
 			Application.LoadLevel("scene3");
 		}

@@ -7,9 +7,10 @@ public int scorevars = 0;
 public GUISkin customSkin;
 
 	/// <summary>
-	/// Logs the initial field value only; getScores is not called before this.
+	/// Reads the stored HiScore with getScores, then logs it.
 	/// </summary>
 	public void Start () {
+	getScores ();
 
 	Debug.Log ("HiScore=");
 	Debug.Log (scorevars);

@@ -25,7 +25,7 @@ public class capturebutton3 : MonoBehaviour
 			test1 = test1+1;
 			Debug.Log(test1);
 			PlayerPrefs.SetInt ("Score1",test1) ;
-			PlayerPrefs.GetString ("PlayerName","Zombinator");	
+			PlayerPrefs.SetString ("PlayerName","Zombinator");	
 			PlayerPrefs.Save();
 			
 			Application.LoadLevel("scene4");

@@ -13,10 +13,10 @@ public class q2_mainscript : UnityEngine.MonoBehaviour
 
 	public virtual void Start()
 	{
-		// RScore and IScore are different keys from the R_Score and I_Score logged below. A
-		// missing key reads as 0.
-		this.gotRscorefrom1 = UnityEngine.PlayerPrefs.GetInt("RScore");
-		this.gotIscorefrom1 = UnityEngine.PlayerPrefs.GetInt("IScore");
+		// Question one's R and I answers, stored under R_Score and I_Score. A missing key reads
+		// as 0.
+		this.gotRscorefrom1 = UnityEngine.PlayerPrefs.GetInt("R_Score");
+		this.gotIscorefrom1 = UnityEngine.PlayerPrefs.GetInt("I_Score");
 		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("GOT RSCORE = ", this.gotRscorefrom1));
 		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("GOT ISCORE = ", this.gotIscorefrom1));
 		// Logs the six category totals on entering this screen, to check what earlier screens
