@@ -50,7 +50,8 @@ public static class Program
 		unstarted.Clear();
 	}
 
-	static void Send(string e)
+	/// <summary>An event that makes no object.</summary>
+	public static void Send(string e)
 	{
 		if (e == "escape")
 		{
