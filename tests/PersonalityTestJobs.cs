@@ -101,6 +101,18 @@ public class PersonalityTestJobs : Scene
 		Assert.Equal("normalTex", Texture(button));
 	}
 
+	[Fact]
+	public void BackButtonShownSelectedClearsOnTheFirstClick()
+	{
+		PlayerPrefs.SetInt("R_Score", 1);
+		GameObject button = Make("answer", "q1_but_BACK");
+		Assert.Equal("hoverTex", Texture(button));
+
+		Click(button);
+		Assert.Equal(0, PlayerPrefs.GetInt("R_Score"));
+		Assert.Equal("normalTex", Texture(button));
+	}
+
 	[Theory]
 	[InlineData("q1_next", "question2")]
 	[InlineData("q2_next", "question3")]

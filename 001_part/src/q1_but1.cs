@@ -35,6 +35,7 @@ public class q1_but1 : UnityEngine.MonoBehaviour
 	public virtual void Start()
 	{
 		gotval = UnityEngine.PlayerPrefs.GetInt("R_Score");
+		toggleBool = gotval != 1;
 
 		if (gotval == 1)
 		{
@@ -51,9 +52,8 @@ public class q1_but1 : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// toggleBool alternates each click: selecting stores 1 under R_Score, deselecting stores 0. It
-	/// starts true even when Start restored a saved 1, so the next click re-selects rather than
-	/// clears.
+	/// toggleBool alternates each click: selecting stores 1 under R_Score, deselecting stores 0. Start
+	/// sets it false when it restored a saved 1, so the next click clears.
 	/// </summary>
 	public virtual void OnMouseDown()
 	{

@@ -35,6 +35,7 @@ public class q1_but6 : UnityEngine.MonoBehaviour
 	public virtual void Start()
 	{
 		gotval = UnityEngine.PlayerPrefs.GetInt("C_Score");
+		toggleBool = gotval != 1;
 
 		if (gotval == 1)
 		{
@@ -51,8 +52,8 @@ public class q1_but6 : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// Each click flips the selection: selecting stores 1 under C_Score, deselecting stores 0. The
-	/// flag starts true even when a saved 1 was restored, so the next click re-selects.
+	/// Each click flips the selection: selecting stores 1 under C_Score, deselecting stores 0. Start
+	/// sets the flag false when it restored a saved 1, so the next click clears.
 	/// </summary>
 	public virtual void OnMouseDown()
 	{

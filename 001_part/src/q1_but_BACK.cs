@@ -28,6 +28,7 @@ public class q1_but_BACK : UnityEngine.MonoBehaviour
 	public virtual void Start()
 	{
 		gotval = UnityEngine.PlayerPrefs.GetInt("R_Score");
+		toggleBool = gotval != 1;
 
 		// Highlighted only when R_Score is exactly 1; any other accumulated value shows the normal
 		// texture.

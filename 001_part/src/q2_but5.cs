@@ -20,8 +20,8 @@ public class q2_but5 : UnityEngine.MonoBehaviour
 	private int gotvalue;
 
 	/// <summary>
-	/// toggleBool starts true on every scene load, so the first click always takes the selecting
-	/// branch, even when E2_Score already holds 1.
+	/// toggleBool starts true on every scene load; Start sets it false when E2_Score already holds 1,
+	/// so the first click then clears it.
 	/// </summary>
 	public q2_but5()
 	{
@@ -32,6 +32,7 @@ public class q2_but5 : UnityEngine.MonoBehaviour
 	{
 		// A missing key reads as 0, so an unanswered choice shows the normal image.
 		this.gotval = UnityEngine.PlayerPrefs.GetInt("E2_Score");
+		this.toggleBool = this.gotval != 1;
 		if (this.gotval == 1)
 		{
 			this.guiTexture.texture = this.hoverTex;

@@ -20,8 +20,8 @@ public class q4_but1 : UnityEngine.MonoBehaviour
 	private int gotvalue;
 
 	/// <summary>
-	/// toggleBool starts true on every scene load, so the first click always takes the selecting
-	/// branch, even when R4_Score already holds 1.
+	/// toggleBool starts true on every scene load; Start sets it false when R4_Score already holds 1,
+	/// so the first click then clears it.
 	/// </summary>
 	public q4_but1()
 	{
@@ -32,6 +32,7 @@ public class q4_but1 : UnityEngine.MonoBehaviour
 	{
 		// A missing key reads as 0, so an unanswered choice shows the normal image.
 		this.gotval = UnityEngine.PlayerPrefs.GetInt("R4_Score");
+		this.toggleBool = this.gotval != 1;
 		if (this.gotval == 1)
 		{
 			this.guiTexture.texture = this.hoverTex;

@@ -22,6 +22,7 @@ public class q4_but3 : MonoBehaviour {
 
 		// GetInt returns 0 for a missing key, so an unanswered question starts unselected.
 		gotval = PlayerPrefs.GetInt("A4_Score");
+		toggleBool = gotval != 1;
 
 		if(gotval == 1)
 			guiTexture.texture = hoverTex;
@@ -34,8 +35,8 @@ public class q4_but3 : MonoBehaviour {
 	public virtual void  Update (){}
 
 	public virtual void  OnMouseDown (){
-		// toggleBool starts true on every scene load regardless of the saved score, so the first
-		// click always selects.
+		// toggleBool is false when Start restored a saved 1, so the first click clears it; else the
+		// first click selects.
 		if (toggleBool == true) {
 			
 			guiTexture.texture = hoverTex;
