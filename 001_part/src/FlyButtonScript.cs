@@ -12,4 +12,11 @@ public class FlyButtonScript : MonoBehaviour
 	public void OnMouseEnter() {
 	guiTexture.texture = hoverTex;
 		}
+	
+	/// <summary>
+	/// Fires when the pointer leaves it again, and puts back the normal look.
+	/// </summary>
+	public void OnMouseExit() {
+	guiTexture.texture = normalTex;
+		}
 }
