@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class but_results1 : UnityEngine.MonoBehaviour
@@ -41,24 +40,12 @@ public class but_results1 : UnityEngine.MonoBehaviour
 		int EScore;
 		int CScore;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW R VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("R_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW I VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("I_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW A VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("A_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW S VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("S_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW E VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("E_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW C VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("C_Score")));
+		UnityEngine.Debug.Log("NEW R VALUE = " + UnityEngine.PlayerPrefs.GetInt("R_Score"));
+		UnityEngine.Debug.Log("NEW I VALUE = " + UnityEngine.PlayerPrefs.GetInt("I_Score"));
+		UnityEngine.Debug.Log("NEW A VALUE = " + UnityEngine.PlayerPrefs.GetInt("A_Score"));
+		UnityEngine.Debug.Log("NEW S VALUE = " + UnityEngine.PlayerPrefs.GetInt("S_Score"));
+		UnityEngine.Debug.Log("NEW E VALUE = " + UnityEngine.PlayerPrefs.GetInt("E_Score"));
+		UnityEngine.Debug.Log("NEW C VALUE = " + UnityEngine.PlayerPrefs.GetInt("C_Score"));
 
 	
 		// Keys never written read as 0, so a question left unanswered counts as zero for that
@@ -89,7 +76,7 @@ public class but_results1 : UnityEngine.MonoBehaviour
 			CScore
 		});
 
-		UnityEngine.Debug.Log(RuntimeServices.op_Addition("HIGHEST NUMBER = ", highscore));
+		UnityEngine.Debug.Log("HIGHEST NUMBER = " + highscore);
 		
 		if (RScore == highscore){
 			UnityEngine.Debug.Log("RVAL is OK");

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class q1_but1 : UnityEngine.MonoBehaviour
@@ -78,13 +77,9 @@ public class q1_but1 : UnityEngine.MonoBehaviour
 
 		butvalue_new = butvalue;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("BUTTON VALUE = ",
-			butvalue_new));
+		UnityEngine.Debug.Log("BUTTON VALUE = " + butvalue_new);
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("TOGGLE = ",
-			toggleBoolNew));
+		UnityEngine.Debug.Log("TOGGLE = " + toggleBoolNew);
 
 
 		if (!toggleBoolNew)
@@ -97,9 +92,7 @@ public class q1_but1 : UnityEngine.MonoBehaviour
 			gotvalue = 0;
 			UnityEngine.PlayerPrefs.SetInt("R_Score", gotvalue);
 		}
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("R VALUE = ",
-			gotvalue));
+		UnityEngine.Debug.Log("R VALUE = " + gotvalue);
 		// Saved on every click so the choice survives the scene change.
 		UnityEngine.PlayerPrefs.Save();
 	}

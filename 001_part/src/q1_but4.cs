@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class q1_but4 : UnityEngine.MonoBehaviour
@@ -78,13 +77,9 @@ public class q1_but4 : UnityEngine.MonoBehaviour
 
 		butvalue_new = butvalue;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("BUTTON VALUE = ",
-			butvalue_new));
+		UnityEngine.Debug.Log("BUTTON VALUE = " + butvalue_new);
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("TOGGLE = ",
-			toggleBoolNew));
+		UnityEngine.Debug.Log("TOGGLE = " + toggleBoolNew);
 
 		if (!toggleBoolNew)
 		{
@@ -96,9 +91,7 @@ public class q1_but4 : UnityEngine.MonoBehaviour
 			gotvalue = 0;
 			UnityEngine.PlayerPrefs.SetInt("S_Score", gotvalue);
 		}
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("S VALUE = ",
-			gotvalue));
+		UnityEngine.Debug.Log("S VALUE = " + gotvalue);
 		UnityEngine.PlayerPrefs.Save();
 	}
 	

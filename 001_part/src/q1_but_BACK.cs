@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class q1_but_BACK : UnityEngine.MonoBehaviour
@@ -72,13 +71,9 @@ public class q1_but_BACK : UnityEngine.MonoBehaviour
 
 		butvalue_new = butvalue;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("BUTTON VALUE = ",
-			butvalue_new));
+		UnityEngine.Debug.Log("BUTTON VALUE = " + butvalue_new);
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("TOGGLE = ",
-			toggleBoolNew));
+		UnityEngine.Debug.Log("TOGGLE = " + toggleBoolNew);
 
 
 		if (!toggleBoolNew)
@@ -93,9 +88,7 @@ public class q1_but_BACK : UnityEngine.MonoBehaviour
 			gotvalue = UnityEngine.PlayerPrefs.GetInt("R_Score") - 1;
 			UnityEngine.PlayerPrefs.SetInt("R_Score", gotvalue);
 		}
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("R VALUE = ",
-			gotvalue));
+		UnityEngine.Debug.Log("R VALUE = " + gotvalue);
 		UnityEngine.PlayerPrefs.Save();
 	}
 	

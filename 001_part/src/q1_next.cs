@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class q1_next : UnityEngine.MonoBehaviour
@@ -36,24 +35,12 @@ public class q1_next : UnityEngine.MonoBehaviour
 	{
 		guiTexture.texture = normalTex;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW R VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("R_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW I VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("I_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW A VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("A_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW S VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("S_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW E VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("E_Score")));
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("NEW C VALUE = ",
-			UnityEngine.PlayerPrefs.GetInt("C_Score")));
+		UnityEngine.Debug.Log("NEW R VALUE = " + UnityEngine.PlayerPrefs.GetInt("R_Score"));
+		UnityEngine.Debug.Log("NEW I VALUE = " + UnityEngine.PlayerPrefs.GetInt("I_Score"));
+		UnityEngine.Debug.Log("NEW A VALUE = " + UnityEngine.PlayerPrefs.GetInt("A_Score"));
+		UnityEngine.Debug.Log("NEW S VALUE = " + UnityEngine.PlayerPrefs.GetInt("S_Score"));
+		UnityEngine.Debug.Log("NEW E VALUE = " + UnityEngine.PlayerPrefs.GetInt("E_Score"));
+		UnityEngine.Debug.Log("NEW C VALUE = " + UnityEngine.PlayerPrefs.GetInt("C_Score"));
 
 		UnityEngine.PlayerPrefs.Save();
 

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class q2_but1 : UnityEngine.MonoBehaviour
@@ -78,13 +77,9 @@ public class q2_but1 : UnityEngine.MonoBehaviour
 
 		butvalue_new = butvalue;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("BUTTON VALUE = ",
-			butvalue_new));
+		UnityEngine.Debug.Log("BUTTON VALUE = " + butvalue_new);
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("TOGGLE = ",
-			toggleBoolNew));
+		UnityEngine.Debug.Log("TOGGLE = " + toggleBoolNew);
 
 
 		if (!toggleBoolNew)
@@ -97,9 +92,7 @@ public class q2_but1 : UnityEngine.MonoBehaviour
 			gotvalue = 0;
 			UnityEngine.PlayerPrefs.SetInt("R2_Score", gotvalue);
 		}
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("R2 VALUE FROM scene2= ",
-			gotvalue));
+		UnityEngine.Debug.Log("R2 VALUE FROM scene2= " + gotvalue);
 		UnityEngine.PlayerPrefs.Save();
 	}
 	

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class q2_but2 : UnityEngine.MonoBehaviour
@@ -77,13 +76,9 @@ public class q2_but2 : UnityEngine.MonoBehaviour
 
 		butvalue_new = butvalue;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("BUTTON VALUE = ",
-			butvalue_new));
+		UnityEngine.Debug.Log("BUTTON VALUE = " + butvalue_new);
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("TOGGLE = ",
-			toggleBoolNew));
+		UnityEngine.Debug.Log("TOGGLE = " + toggleBoolNew);
 
 		if (!toggleBoolNew)
 		{
@@ -95,9 +90,7 @@ public class q2_but2 : UnityEngine.MonoBehaviour
 			gotvalue = 0;
 			UnityEngine.PlayerPrefs.SetInt("I2_Score", gotvalue);
 		}
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("I2 VALUE = ",
-			gotvalue));
+		UnityEngine.Debug.Log("I2 VALUE = " + gotvalue);
 		UnityEngine.PlayerPrefs.Save();
 	}
 	

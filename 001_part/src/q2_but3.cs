@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class q2_but3 : UnityEngine.MonoBehaviour
@@ -77,13 +76,9 @@ public class q2_but3 : UnityEngine.MonoBehaviour
 
 		butvalue_new = butvalue;
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("BUTTON VALUE = ",
-			butvalue_new));
+		UnityEngine.Debug.Log("BUTTON VALUE = " + butvalue_new);
 
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("TOGGLE = ",
-			toggleBoolNew));
+		UnityEngine.Debug.Log("TOGGLE = " + toggleBoolNew);
 
 		if (!toggleBoolNew)
 		{
@@ -95,9 +90,7 @@ public class q2_but3 : UnityEngine.MonoBehaviour
 			gotvalue = 0;
 			UnityEngine.PlayerPrefs.SetInt("A2_Score", gotvalue);
 		}
-		UnityEngine.Debug.Log(
-			RuntimeServices.op_Addition("A2 VALUE = ",
-			gotvalue));
+		UnityEngine.Debug.Log("A2 VALUE = " + gotvalue);
 		UnityEngine.PlayerPrefs.Save();
 	}
 	

@@ -17,16 +17,16 @@ public class q2_mainscript : UnityEngine.MonoBehaviour
 		// as 0.
 		this.gotRscorefrom1 = UnityEngine.PlayerPrefs.GetInt("R_Score");
 		this.gotIscorefrom1 = UnityEngine.PlayerPrefs.GetInt("I_Score");
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("GOT RSCORE = ", this.gotRscorefrom1));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("GOT ISCORE = ", this.gotIscorefrom1));
+		UnityEngine.Debug.Log("GOT RSCORE = " + this.gotRscorefrom1);
+		UnityEngine.Debug.Log("GOT ISCORE = " + this.gotIscorefrom1);
 		// Logs the six category totals on entering this screen, to check what earlier screens
 		// stored.
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("R_Score is ", UnityEngine.PlayerPrefs.GetInt("R_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("I_Score is ", UnityEngine.PlayerPrefs.GetInt("I_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("A_Score is ", UnityEngine.PlayerPrefs.GetInt("A_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("S_Score is ", UnityEngine.PlayerPrefs.GetInt("S_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("E_Score is ", UnityEngine.PlayerPrefs.GetInt("E_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("C_Score is ", UnityEngine.PlayerPrefs.GetInt("C_Score")));
+		UnityEngine.Debug.Log("R_Score is " + UnityEngine.PlayerPrefs.GetInt("R_Score"));
+		UnityEngine.Debug.Log("I_Score is " + UnityEngine.PlayerPrefs.GetInt("I_Score"));
+		UnityEngine.Debug.Log("A_Score is " + UnityEngine.PlayerPrefs.GetInt("A_Score"));
+		UnityEngine.Debug.Log("S_Score is " + UnityEngine.PlayerPrefs.GetInt("S_Score"));
+		UnityEngine.Debug.Log("E_Score is " + UnityEngine.PlayerPrefs.GetInt("E_Score"));
+		UnityEngine.Debug.Log("C_Score is " + UnityEngine.PlayerPrefs.GetInt("C_Score"));
 		// Nothing new is set here. This only flushes writes that are already pending.
 		UnityEngine.PlayerPrefs.Save();
 	}

@@ -74,8 +74,8 @@ public class q3_but1 : UnityEngine.MonoBehaviour
 			this.guiTexture.texture = this.normalTex;
 		}
 		this.butvalue_new = this.butvalue;
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("BUTTON VALUE = ", this.butvalue_new));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("TOGGLE = ", this.toggleBoolNew));
+		UnityEngine.Debug.Log("BUTTON VALUE = " + this.butvalue_new);
+		UnityEngine.Debug.Log("TOGGLE = " + this.toggleBoolNew);
 		// toggleBoolNew is false right after selecting, so the key stores 1 when selected and 0
 		// when cleared.
 		if (!this.toggleBoolNew)
@@ -88,7 +88,7 @@ public class q3_but1 : UnityEngine.MonoBehaviour
 			this.gotvalue = 0;
 			UnityEngine.PlayerPrefs.SetInt("R3_Score", this.gotvalue);
 		}
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("R3 VALUE = ", this.gotvalue));
+		UnityEngine.Debug.Log("R3 VALUE = " + this.gotvalue);
 		// Writes now so the choice survives a scene change or exit.
 		UnityEngine.PlayerPrefs.Save();
 	}

@@ -26,12 +26,12 @@ public class q3_previous : UnityEngine.MonoBehaviour
 		// Resets the button image before leaving the screen.
 		this.guiTexture.texture = this.normalTex;
 		// Logs the six category totals as they stand when leaving this question.
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("NEW R VALUE = ", UnityEngine.PlayerPrefs.GetInt("R_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("NEW I VALUE = ", UnityEngine.PlayerPrefs.GetInt("I_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("NEW A VALUE = ", UnityEngine.PlayerPrefs.GetInt("A_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("NEW S VALUE = ", UnityEngine.PlayerPrefs.GetInt("S_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("NEW E VALUE = ", UnityEngine.PlayerPrefs.GetInt("E_Score")));
-		UnityEngine.Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("NEW C VALUE = ", UnityEngine.PlayerPrefs.GetInt("C_Score")));
+		UnityEngine.Debug.Log("NEW R VALUE = " + UnityEngine.PlayerPrefs.GetInt("R_Score"));
+		UnityEngine.Debug.Log("NEW I VALUE = " + UnityEngine.PlayerPrefs.GetInt("I_Score"));
+		UnityEngine.Debug.Log("NEW A VALUE = " + UnityEngine.PlayerPrefs.GetInt("A_Score"));
+		UnityEngine.Debug.Log("NEW S VALUE = " + UnityEngine.PlayerPrefs.GetInt("S_Score"));
+		UnityEngine.Debug.Log("NEW E VALUE = " + UnityEngine.PlayerPrefs.GetInt("E_Score"));
+		UnityEngine.Debug.Log("NEW C VALUE = " + UnityEngine.PlayerPrefs.GetInt("C_Score"));
 		// Flushes pending PlayerPrefs writes before LoadLevel replaces this scene.
 		UnityEngine.PlayerPrefs.Save();
 		// The scene name must match a scene in the build, or the load fails.
