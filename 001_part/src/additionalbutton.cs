@@ -36,7 +36,6 @@ public class additionalbutton : MonoBehaviour
 		GUI.Button(new Rect(10, 40, 80, 30), "Click me");
 		GUI.EndGroup();
 		GUIStyle gUIStyle = new GUIStyle();
-		GUIStyle gUIStyle2 = new GUIStyle();
 		gUIStyle.fontSize = 30;
 		gUIStyle.normal.textColor = Color.blue;
 		gUIStyle.hover.textColor = Color.yellow;

@@ -49,9 +49,8 @@ public class q2_but6 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseDown()
 	{
-		bool toggle = true;
 		// True means the button is currently off, so this click turns it on.
-		if (this.toggleBool == toggle)
+		if (this.toggleBool == true)
 		{
 			this.guiTexture.texture = this.hoverTex;
 			this.toggleBoolNew = false;

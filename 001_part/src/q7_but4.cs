@@ -37,8 +37,7 @@ public class q7_but4 : MonoBehaviour
 	/// </summary>
 	public virtual void OnMouseDown()
 	{
-		bool flag = true;
-		if (toggleBool == flag)
+		if (toggleBool == true)
 		{
 			guiTexture.texture = hoverTex;
 			toggleBoolNew = false;
