@@ -35,11 +35,11 @@ public class additionalbutton : MonoBehaviour
 		GUI.Box(new Rect(0, 0, 100, 100), "Group is here");
 		GUI.Button(new Rect(10, 40, 80, 30), "Click me");
 		GUI.EndGroup();
-		GUIStyle gUIStyle = new GUIStyle();
-		gUIStyle.fontSize = 30;
-		gUIStyle.normal.textColor = Color.blue;
-		gUIStyle.hover.textColor = Color.yellow;
-		GUI.Label(new Rect(Screen.width / 2 - 20, Screen.height / 2, 80, 20), "Name:", gUIStyle);
+		GUIStyle labelStyle = new GUIStyle();
+		labelStyle.fontSize = 30;
+		labelStyle.normal.textColor = Color.blue;
+		labelStyle.hover.textColor = Color.yellow;
+		GUI.Label(new Rect(Screen.width / 2 - 20, Screen.height / 2, 80, 20), "Name:", labelStyle);
 		if (GUILayout.Button("Automatic Layout - Level 0"))
 		{
 			PlayerPrefs.SetInt("Score1", 4);

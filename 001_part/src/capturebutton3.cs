@@ -18,13 +18,13 @@ public class capturebutton3 : MonoBehaviour
 					GUI.Label (new Rect (240,250,160,40), "No Scores Yet!");
 				}
 		
-		int test1;
+		int score1;
 		// Adds one to stored Score1 (0 if absent), saves it, then switches to scene4.
 		if ( GUILayout.Button ("ButtonAddInt")){
-			test1 = PlayerPrefs.GetInt ("Score1");
-			test1 = test1+1;
-			Debug.Log(test1);
-			PlayerPrefs.SetInt ("Score1",test1) ;
+			score1 = PlayerPrefs.GetInt ("Score1");
+			score1 = score1+1;
+			Debug.Log(score1);
+			PlayerPrefs.SetInt ("Score1",score1) ;
 			PlayerPrefs.SetString ("PlayerName","Zombinator");	
 			PlayerPrefs.Save();
 			

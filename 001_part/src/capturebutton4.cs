@@ -14,9 +14,9 @@ public class capturebutton4 : MonoBehaviour
 	/// OnGUI runs several times per frame, so Score1 is read and logged repeatedly.
 	/// </summary>
 	public void OnGUI(){
-		int test2;
-		test2 = PlayerPrefs.GetInt ("Score1");
-		Debug.Log (test2);
+		int score1;
+		score1 = PlayerPrefs.GetInt ("Score1");
+		Debug.Log (score1);
 		if (PlayerPrefs.HasKey("Score1")) {
 					GUI.Label (new Rect (240,250,160,40), PlayerPrefs.GetString ("PlayerName")+" : " + PlayerPrefs.GetInt ("Score1"));
 				} else {
