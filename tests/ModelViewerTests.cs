@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class ModelViewerJobs : Scene
+public class ModelViewerTests : Scene
 {
 	static readonly string[] Full = { "Cube", "model", "particle", "flare", "logopalaki" };
 	static readonly string[] Shrunken = { "Cube2", "model_shrink", "Plane", "TextContainer", "logopaliit" };

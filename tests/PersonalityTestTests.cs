@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class PersonalityTestJobs : Scene
+public class PersonalityTestTests : Scene
 {
 	const string Types = "RIASEC";
 
